@@ -14,7 +14,6 @@ using Norlemex.UiGadgets.UiGadgetsGrid;
 using log4net;
 using Norlemex.UiGadgets.UiGadgets;
 using Norlemex.UiGadgets;
-using System.Runtime.CompilerServices;
 
 namespace SysFramework.Widgets.SysMessagingPreviewList.Contacts
 {
@@ -23,7 +22,6 @@ namespace SysFramework.Widgets.SysMessagingPreviewList.Contacts
     /// </summary>
     public class MySR : ToolStripSystemRenderer
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public MySR()
         {
         }
@@ -32,7 +30,6 @@ namespace SysFramework.Widgets.SysMessagingPreviewList.Contacts
         /// Left empty on purpose, so no border is ever drawn. Calling the base method here would
         /// bring back the system-style border line around the toolbar.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void OnRenderToolStripBorder(ToolStripRenderEventArgs e)
         {
         }
